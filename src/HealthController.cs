@@ -20,7 +20,7 @@ public class HealthController : MonoBehaviour
         {
             // Each hit removes 0.3 and Unity clamps fillAmount to 0..1, so from 1 the fourth hit
             // empties it: 0.7, 0.4, 0.1, 0.
-            HealthBar.fillAmount -= (float)0.3;
+            HealthBar.fillAmount -= 0.3f;
             iTween.ShakePosition(other.gameObject, new Vector3(.76f, 0.75f, 0.85f), 0.009f);
             Debug.Log("Collided and Health affected");
 
