@@ -1,10 +1,6 @@
 using UnityEngine;
 
 public class NosCounter : MonoBehaviour {
-    public NosCounter()
-    {
-    }
-
     // Use this for initialization
     void Start () {
 	
